@@ -19,19 +19,24 @@ class WordAtCursor : IncompleteLuaBaseVisitor<string> {
 }
 
 static class Program {
+	static int Usage() {
+		Console.Error.WriteLine("usage: example chunk|implicitReturn|incompleteChunk 'lua text'");
+		return 1;
+	}
+
 	static int Main(string[] args) {
-		if (args.Length != 2 || Array.IndexOf(new[] { "chunk", "implicitReturn", "incompleteChunk" }, args[0]) < 0) {
-			Console.Error.WriteLine("usage: example chunk|implicitReturn|incompleteChunk 'lua text'");
-			return 1;
-		}
+		if (args.Length != 2)
+			return Usage();
 		var parser = new IncompleteLuaParser(new CommonTokenStream(new IncompleteLuaLexer(new AntlrInputStream(args[1]))));
 		IParseTree tree;
 		if (args[0] == "chunk")
 			tree = parser.chunk();
 		else if (args[0] == "implicitReturn")
 			tree = parser.implicitReturn();
-		else
+		else if (args[0] == "incompleteChunk")
 			tree = parser.incompleteChunk();
+		else
+			return Usage();
 		ParseTreeWalker.Default.Walk(new RulePrinter(parser.RuleNames), tree);
 		Console.WriteLine("completing: " + new WordAtCursor().Visit(tree));
 		return 0;
