@@ -394,6 +394,7 @@ fragment HexExponentPart
 
 fragment EscapeSequence
 	: '\\' [abfnrtvz"'\\]
+	| '\\z' [ \t\u000B\u000C\r\n]*
 	| '\\' '\r'? '\n'
 	| '\\' Digit Digit? Digit?
 	| '\\x' HexDigit HexDigit

@@ -134,6 +134,8 @@ comment ]] local a, b = 1, 0x1F
 local c = 1.5e3 + .5 + 0x1p4 + 3. + 0xA.8p-1 + 2E-2
 local s = ""dq \""esc\"" \n \x41 \u{48} \65"" .. 'sq \'' .. [[long
 string]] .. [==[with ]] inside]==]
+local z = ""skip \z
+	space""
 ;
 ::top::
 a, b = b, a
