@@ -393,7 +393,7 @@ fragment HexExponentPart
 	;
 
 fragment EscapeSequence
-	: '\\' [abfnrtvz"'\\]
+	: '\\' [abfnrtv"'\\]
 	| '\\z' [ \t\u000B\u000C\r\n]*
 	| '\\' '\r'? '\n'
 	| '\\' Digit Digit? Digit?
